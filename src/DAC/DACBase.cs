@@ -114,13 +114,7 @@ namespace DAC
         public DataSet GetEntityDT(EtyBase entity)
         {
             PropertyInfo[] columns = entity.GetType().GetProperties();
-            string[] names = new string[columns.Length];
-            for (int i = 0; i < columns.Length; i++)
-            {
-                names[i] = columns[i].Name;
-            }
-            string sql = "SELECT " + string.Join(", ", names) + " FROM " + entity.GetType().Name
-                + " WHERE " + columns[0].Name + " = @" + columns[0].Name;
+            string sql = BuildSql("SELECT", entity.GetType().Name, columns);
             using (DbConnection conn = Open())
             {
                 return Fill(CreateCommand(conn, sql, entity, new PropertyInfo[] { columns[0] }), entity.GetType().Name);
@@ -188,6 +182,10 @@ namespace DAC
                 {
                     sets[i - 1] = columns[i].Name + " = @" + columns[i].Name;
                 }
+            }
+            if (verb == "SELECT")
+            {
+                return "SELECT " + string.Join(", ", names) + " FROM " + table + " WHERE " + key;
             }
             if (verb == "INSERT")
             {
