@@ -82,15 +82,15 @@ namespace IxvoTor.AppConfig
                 string analyEntityName = targetEty.Name;
                 try
                 {
-                    // A missing per-type key returns null, and ToUpper on it throws; the catch
-                    // then falls back to DEFAULTURL. The address is upper-cased as well.
-                    str = ConfigurationManager.AppSettings[analyEntityName + "URL"].ToUpper();
+                    // A missing per-type key returns null, and ToString on it throws; the catch
+                    // then falls back to DEFAULTURL. The address is kept as written.
+                    str = ConfigurationManager.AppSettings[analyEntityName + "URL"].ToString();
                 }
                 catch
                 {
                     // If DEFAULTURL is also missing, the exception from this line is not caught
                     // and reaches the caller.
-                    str = ConfigurationManager.AppSettings["DEFAULTURL"].ToUpper();
+                    str = ConfigurationManager.AppSettings["DEFAULTURL"].ToString();
                 }
                 return str;
             }

@@ -21,11 +21,11 @@ namespace IxvoTor.BRL
         private string wbsUrl = "";
         public WSCommon()
         {
-            // Both keys must exist: a missing one returns null and ToUpper throws, so construction
-            // fails.
+            // Both keys must exist: a missing one returns null and ToUpper or ToString throws, so
+            // construction fails.
             prox = ConfigurationManager.AppSettings["COMMONPORX"].ToUpper();
-            // The URL is upper-cased before being assigned to the client's Url.
-            wbsUrl = ConfigurationManager.AppSettings["COMMONURL"].ToUpper();
+            // The URL is kept as written, since its path and query may be case-sensitive.
+            wbsUrl = ConfigurationManager.AppSettings["COMMONURL"].ToString();
 
         }
         /// <summary>

@@ -34,10 +34,10 @@ namespace IxvoTor.Tests
         public void RouteLookup()
         {
 #if WBS
-            // TblUser has no keys of its own: DEFAULTPORX and DEFAULTURL apply, upper-cased.
+            // TblUser has no keys of its own: DEFAULTPORX and DEFAULTURL apply; only the mode is upper-cased.
             AppProx prox = new AppProx(typeof(TblUser));
             Assert.Equal("WBS", prox.proxyType());
-            Assert.Equal("HTTP://LOCALHOST:8080/WSAQJD/BLWS.ASMX", prox.proxyURL());
+            Assert.Equal("http://localhost:8080/wsaqjd/blws.asmx", prox.proxyURL());
 #else
             // TblUserPORX "db" is upper-cased, and DB needs no address.
             Assert.Equal("DB", new AppProx(typeof(TblUser)).proxyType());
