@@ -43,8 +43,8 @@ namespace IxvoTor.AppConfig
             string str="";
             // Only the short type name is used, without namespace; for TblUser the key is
             // "TblUserPORX".
-            string analyEntityName = targetEty.Name;
-            object obj = ConfigurationManager.AppSettings[analyEntityName + "PORX"];
+            string entityName = targetEty.Name;
+            object obj = ConfigurationManager.AppSettings[entityName + "PORX"];
             if (obj == null)
             {
                 // Per-type key absent, so the shared default mode applies to every type without
@@ -79,12 +79,12 @@ namespace IxvoTor.AppConfig
             else
             {
                 string str = "";
-                string analyEntityName = targetEty.Name;
+                string entityName = targetEty.Name;
                 try
                 {
                     // A missing per-type key returns null, and ToString on it throws; the catch
                     // then falls back to DEFAULTURL. The address is kept as written.
-                    str = ConfigurationManager.AppSettings[analyEntityName + "URL"].ToString();
+                    str = ConfigurationManager.AppSettings[entityName + "URL"].ToString();
                 }
                 catch
                 {

@@ -35,8 +35,8 @@ namespace IxvoTor.BRL
             bool chk = false;
             // The runtime type is used, so a subclass of EtyBase is routed by its own name, not by
             // EtyBase.
-            Type writeEntity = entity.GetType();
-            AppProx prox = new AppProx(writeEntity);
+            Type entityType = entity.GetType();
+            AppProx prox = new AppProx(entityType);
             interType = prox.proxyType();
             // proxyURL calls proxyType again internally, so the settings are read twice per call.
             interServiceURL = prox.proxyURL();
@@ -69,8 +69,8 @@ namespace IxvoTor.BRL
             bool chk = false;
             // The first item alone decides the route for the whole list; an empty list throws
             // ArgumentOutOfRangeException here, before any settings are read.
-            Type writeEntity = entityList[0].GetType();
-            AppProx prox = new AppProx(writeEntity);
+            Type entityType = entityList[0].GetType();
+            AppProx prox = new AppProx(entityType);
             interType = prox.proxyType();
             interServiceURL = prox.proxyURL();
             if (interType == "DB")
@@ -102,8 +102,8 @@ namespace IxvoTor.BRL
             string interServiceURL = "";
             bool chk = false;
             // Same rule as the batch add: item 0 picks the mode, and an empty list throws.
-            Type writeEntity = entityList[0].GetType();
-            AppProx prox = new AppProx(writeEntity);
+            Type entityType = entityList[0].GetType();
+            AppProx prox = new AppProx(entityType);
             interType = prox.proxyType();
             interServiceURL = prox.proxyURL();
             if (interType == "DB")
@@ -132,8 +132,8 @@ namespace IxvoTor.BRL
             string interType = "";
             string interServiceURL = "";
             bool chk = false;
-            Type writeEntity = entity.GetType();
-            AppProx prox = new AppProx(writeEntity);
+            Type entityType = entity.GetType();
+            AppProx prox = new AppProx(entityType);
             interType = prox.proxyType();
             interServiceURL = prox.proxyURL();
             if (interType == "DB")
@@ -161,8 +161,8 @@ namespace IxvoTor.BRL
             string interServiceURL = "";
             bool chk = false;
             // The first item's type decides DB or WBS for every item being updated.
-            Type writeEntity = entityList[0].GetType();
-            AppProx prox = new AppProx(writeEntity);
+            Type entityType = entityList[0].GetType();
+            AppProx prox = new AppProx(entityType);
             interType = prox.proxyType();
             interServiceURL = prox.proxyURL();
             if (interType == "DB")
@@ -190,8 +190,8 @@ namespace IxvoTor.BRL
             string interType = "";
             string interServiceURL = "";
             bool chk = false;
-            Type writeEntity = entity.GetType();
-            AppProx prox = new AppProx(writeEntity);
+            Type entityType = entity.GetType();
+            AppProx prox = new AppProx(entityType);
             interType = prox.proxyType();
             interServiceURL = prox.proxyURL();
             if (interType == "DB")
@@ -220,8 +220,8 @@ namespace IxvoTor.BRL
             // Starts as a bare object, not null, so an unknown mode returns that object instead of
             // an entity.
             object result = new object();
-            Type writeEntity = entity.GetType();
-            AppProx prox = new AppProx(writeEntity);
+            Type entityType = entity.GetType();
+            AppProx prox = new AppProx(entityType);
             interType = prox.proxyType();
             interServiceURL = prox.proxyURL();
             // DB and WBS are each given the same entity to use as the lookup.
@@ -250,8 +250,8 @@ namespace IxvoTor.BRL
             string interServiceURL = "";
             // Starts as an empty DataSet, so an unknown mode returns a DataSet with no tables.
             DataSet result = new DataSet();
-            Type writeEntity = entity.GetType();
-            AppProx prox = new AppProx(writeEntity);
+            Type entityType = entity.GetType();
+            AppProx prox = new AppProx(entityType);
             interType = prox.proxyType();
             interServiceURL = prox.proxyURL();
             if (interType == "DB")
