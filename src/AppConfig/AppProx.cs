@@ -40,7 +40,6 @@ namespace IxvoTor.AppConfig
         /// <returns></returns>
         public string proxyType()
         {
-            string str="";
             // Only the short type name is used, without namespace; for TblUser the key is
             // "TblUserPORX".
             string entityName = targetEty.Name;
@@ -54,14 +53,12 @@ namespace IxvoTor.AppConfig
                 {
                     // With neither key present the mode is "DB", so an unconfigured type always
                     // goes to the local database.
-                    str = "DB";
-                    return str;
+                    return "DB";
                 }
             }
             // Upper-casing lets a setting of "wbs" or "db" match the "WBS" and "DB" checks made by
             // callers.
-            str = obj.ToString().ToUpper();
-            return str;
+            return obj.ToString().ToUpper();
         }
 
         /// <summary>

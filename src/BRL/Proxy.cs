@@ -276,10 +276,8 @@ namespace IxvoTor.BRL
         public DataSet GetEntityDT(string sql)
         {
             // Ignores the settings and always queries DACBase, whatever mode any entity type has.
-            DataSet result = new DataSet();
             DACBase dac = new DACBase();
-            result = dac.GetEntityDT(sql);
-            return result;
+            return dac.GetEntityDT(sql);
         }
 
         /// <summary>
@@ -291,8 +289,7 @@ namespace IxvoTor.BRL
         {
             // Also always uses DACBase; no mode lookup is made for raw SQL.
             DACBase dac = new DACBase();
-            object obj = dac.GetRow(sql);
-            return obj;
+            return dac.GetRow(sql);
         }
     }
 }
