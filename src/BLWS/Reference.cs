@@ -105,7 +105,7 @@ namespace IxvoTor.BLWS {
         public object Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((object)(this.results[0]));
+                return this.results[0];
             }
         }
     }
@@ -168,7 +168,7 @@ namespace IxvoTor.BLWS {
         public object Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((object)(this.results[0]));
+                return this.results[0];
             }
         }
     }
