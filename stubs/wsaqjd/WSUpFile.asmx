@@ -1,6 +1,6 @@
 <%@ WebService Language="C#" Class="WSUpFileService" %>
-// Stand-in for the WSUpFile web service, which the first commit does not hold: writes the bytes to
-// fileName in the folder that the app setting named by configSet gives (web.config).
+// Stand-in for the WSUpFile web service, a server the library calls and does not hold: writes the
+// bytes to fileName in the folder that the app setting named by configSet gives (web.config).
 using System.Configuration;
 using System.IO;
 using System.Web.Services;

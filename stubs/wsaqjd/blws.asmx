@@ -1,7 +1,7 @@
 <%@ WebService Language="C#" Class="BLWSService" %>
-// Stand-in for the BLWS web service, which the first commit does not hold: each wire name that the
-// client IxvoTor.BLWS.BLWS calls hands its arguments on to the project's own DAC.DACBase, which
-// keeps the server's database (connection string "DAC" in web.config).
+// Stand-in for the BLWS web service, a server the library calls and does not hold: each wire name
+// that the client IxvoTor.BLWS.BLWS calls hands its arguments on to the project's own
+// DAC.DACBase, which keeps the server's database (connection string "DAC" in web.config).
 using System.Collections;
 using System.Data;
 using System.Web.Services;
